@@ -1,0 +1,73 @@
+namespace mitador
+{
+    using System;
+    using System.Drawing;
+    using System.Windows.Forms;
+
+    /// <summary>
+    /// One editor row: a caption label and a translation box in a self-sizing panel. The str fields
+    /// hold the table data, and strFile picks the script the translation goes into.
+    /// </summary>
+    public class CLangItem
+    {
+        public FlowLayoutPanel ctlFlowLayoutPanel;
+        private System.Windows.Forms.Label ctlLableCation;
+        public System.Windows.Forms.TextBox ctlTextBoxTranslate;
+        public string strCaption;
+        public string strCatalog;
+        public string strFile;
+        public string strFind;
+        public string strIDName;
+        public string strTranslate;
+
+        public CLangItem()
+        {
+            this.ctlFlowLayoutPanel = new FlowLayoutPanel();
+            this.ctlLableCation = new System.Windows.Forms.Label();
+            this.ctlTextBoxTranslate = new System.Windows.Forms.TextBox();
+            this.ctlFlowLayoutPanel.AutoSizeMode = AutoSizeMode.GrowOnly;
+            this.ctlFlowLayoutPanel.AutoSize = true;
+            this.ctlLableCation.AutoSize = true;
+            this.ctlFlowLayoutPanel.Controls.Add(this.ctlLableCation);
+            this.ctlFlowLayoutPanel.Controls.Add(this.ctlTextBoxTranslate);
+        }
+
+        public void UpdateControls()
+        {
+            this.ctlLableCation.Text = this.strCaption;
+            this.ctlTextBoxTranslate.Text = this.strTranslate;
+            // The caption text is set first, so the auto-sized label width is current when the box
+            // is sized to three times it.
+            this.ctlTextBoxTranslate.Width = this.ctlLableCation.Width * 3;
+            this.ctlLableCation.Height = this.ctlTextBoxTranslate.Height;
+            this.ctlLableCation.TextAlign = ContentAlignment.MiddleLeft;
+            // Alpha is 8 of 255, so the blue only faintly tints the label.
+            this.ctlLableCation.BackColor = Color.FromArgb(8, 150, 250, 0xff);
+        }
+
+        public string IDName
+        {
+            get
+            {
+                // Only an empty ID is rebuilt. A null one is returned unchanged. Every non-letter
+                // becomes '_'. For example, catalog "Info" and caption "RAID 5" give "InfoRAID__".
+                if ("" == this.strIDName)
+                {
+                    this.strIDName = this.strCatalog + this.strCaption;
+                    foreach (char ch in this.strIDName.ToCharArray())
+                    {
+                        if (!char.IsLetter(ch))
+                        {
+                            this.strIDName = this.strIDName.Replace(ch, '_');
+                        }
+                    }
+                }
+                return this.strIDName;
+            }
+            set
+            {
+                this.strIDName = value;
+            }
+        }
+    }
+}
