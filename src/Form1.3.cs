@@ -30,85 +30,85 @@ namespace mitador
             {
                 // The translation goes into the script literal exactly as typed. A double quote or
                 // backslash in it would therefore change the script itself.
-                js_str = this.StringDispose.Replace(js_str, "\"Please select a Disk for rebuild!", "\"" + textBox_10_PlsSelHD.Text);
+                js_str = StringDispose.Replace(js_str, "\"Please select a Disk for rebuild!", "\"" + textBox_10_PlsSelHD.Text);
             }
             if (textBox_10_SpecRDCfg.Text != "")
             {
-                js_str = this.StringDispose.Replace(js_str, "\"RAID mode creation/deletion will erase all previously-stored data in the Disk(s)!", "\"" + textBox_10_SpecRDCfg.Text);
+                js_str = StringDispose.Replace(js_str, "\"RAID mode creation/deletion will erase all previously-stored data in the Disk(s)!", "\"" + textBox_10_SpecRDCfg.Text);
             }
             if (textBox_10_PlsSelRDMode.Text != "")
             {
-                js_str = this.StringDispose.Replace(js_str, "\"Please select a RAID Mode!", "\"" + textBox_10_PlsSelRDMode.Text );
+                js_str = StringDispose.Replace(js_str, "\"Please select a RAID Mode!", "\"" + textBox_10_PlsSelRDMode.Text );
             }
             if (textBox_10_PlsSelRD.Text != "")
             {
-                js_str = this.StringDispose.Replace(js_str, "\"Please select a Device!", "\"" + textBox_10_PlsSelRD.Text);
+                js_str = StringDispose.Replace(js_str, "\"Please select a Device!", "\"" + textBox_10_PlsSelRD.Text);
             }
             if (textBox_10_ToDelRD.Text != "")
             {
-                js_str = this.StringDispose.Replace(js_str, "\"Are you sure you want to delete the RAID mode?", "\"" + textBox_10_ToDelRD.Text);
+                js_str = StringDispose.Replace(js_str, "\"Are you sure you want to delete the RAID mode?", "\"" + textBox_10_ToDelRD.Text);
             }
             if (textBox_10_DelRDSu.Text != "")
             {
-                js_str = this.StringDispose.Replace(js_str, "\"RAID mode successfully deleted!", "\"" + textBox_10_DelRDSu.Text );
+                js_str = StringDispose.Replace(js_str, "\"RAID mode successfully deleted!", "\"" + textBox_10_DelRDSu.Text );
             }
             if (textBox_10_DelRDFa.Text != "")
             {
-                js_str = this.StringDispose.Replace(js_str, "\"RAID mode deletion failed!", "\"" + textBox_10_DelRDFa.Text);
+                js_str = StringDispose.Replace(js_str, "\"RAID mode deletion failed!", "\"" + textBox_10_DelRDFa.Text);
             }
             if (textBox_10_ToCreateRD.Text != "")
             {
                 // This search text ends with a space, so it matches only where the script has that
                 // space. The space is not carried into the result, and the translation is followed
                 // directly by whatever came after it.
-                js_str = this.StringDispose.Replace(js_str, "\"Are you sure you want to create the RAID? ", "\"" + textBox_10_ToCreateRD.Text);
+                js_str = StringDispose.Replace(js_str, "\"Are you sure you want to create the RAID? ", "\"" + textBox_10_ToCreateRD.Text);
             }
             if (textBox_10_CreateRDSu.Text != "")
             {
-                js_str = this.StringDispose.Replace(js_str, "\"RAID mode successfully created!", "\"" + textBox_10_CreateRDSu.Text);
+                js_str = StringDispose.Replace(js_str, "\"RAID mode successfully created!", "\"" + textBox_10_CreateRDSu.Text);
             }
             if (textBox_10_CreateRDFa.Text != "")
             {
-                js_str = this.StringDispose.Replace(js_str, "\"RAID mode creation failed!", "\"" + textBox_10_CreateRDFa.Text);
+                js_str = StringDispose.Replace(js_str, "\"RAID mode creation failed!", "\"" + textBox_10_CreateRDFa.Text);
             }
             if (textBox_10_PlsSelRDRebuild.Text != "")
             {
-                js_str = this.StringDispose.Replace(js_str, "\"Please select an existing RAID mode for rebuild!", "\"" + textBox_10_PlsSelRDRebuild.Text);
+                js_str = StringDispose.Replace(js_str, "\"Please select an existing RAID mode for rebuild!", "\"" + textBox_10_PlsSelRDRebuild.Text);
             }
             if (textBox_10_ToRebuildRD.Text != "")
             {
-                js_str = this.StringDispose.Replace(js_str, "\"Are you sure you want to rebuild the RAID mode?", "\"" + textBox_10_ToRebuildRD.Text);
+                js_str = StringDispose.Replace(js_str, "\"Are you sure you want to rebuild the RAID mode?", "\"" + textBox_10_ToRebuildRD.Text);
             }
             if (textBox_10_RebuildRDWait.Text != "")
             {
                 // Like the create prompt, this search keeps its trailing space and must match the
                 // script exactly.
-                js_str = this.StringDispose.Replace(js_str, "\"Starting RAID rebuild, please wait a few moments... ", "\"" + textBox_10_RebuildRDWait.Text );
+                js_str = StringDispose.Replace(js_str, "\"Starting RAID rebuild, please wait a few moments... ", "\"" + textBox_10_RebuildRDWait.Text );
             }
             if (textBox_10_RebuildRDSu.Text != "")
             {
-                js_str = this.StringDispose.Replace(js_str, "\"RAID mode successfully rebuilt!", "\"" + textBox_10_RebuildRDSu.Text );
+                js_str = StringDispose.Replace(js_str, "\"RAID mode successfully rebuilt!", "\"" + textBox_10_RebuildRDSu.Text );
             }
             if (textBox_10_RebuildRDFa.Text != "")
             {
-                js_str = this.StringDispose.Replace(js_str, "\"RAID mode rebuild failed!", "\"" + textBox_10_RebuildRDFa.Text);
+                js_str = StringDispose.Replace(js_str, "\"RAID mode rebuild failed!", "\"" + textBox_10_RebuildRDFa.Text);
             }
             if (textBox_10_ChangeDisk.Text != "")
             {
                 // The same sentence is also patched in ixnelio_ui.js from this box, so one
                 // translation covers both scripts.
-                js_str = this.StringDispose.Replace(js_str, "\"Please change disk with a new one.", "\"" + textBox_10_ChangeDisk.Text);
+                js_str = StringDispose.Replace(js_str, "\"Please change disk with a new one.", "\"" + textBox_10_ChangeDisk.Text);
             }
             if (textBox_10_BadSectorReplace.Text != "")
             {
                 // This full sentence is searched only in tree-ajax.js. The shorter bad-sector
                 // prefix is patched in ixnelio_ui.js, so the two never meet in one file.
-                js_str = this.StringDispose.Replace(js_str, "\"Warning: The Bad Sectors are found in this disk. Replacing this disk with the new one for saving the data is recommended.", "\"" + textBox_10_BadSectorReplace.Text);
+                js_str = StringDispose.Replace(js_str, "\"Warning: The Bad Sectors are found in this disk. Replacing this disk with the new one for saving the data is recommended.", "\"" + textBox_10_BadSectorReplace.Text);
             }
             if (textBox_10_PleaseWait.Text != "")
             {
                 // This message is also patched in ixnelio_ui.js from the same box.
-                js_str = this.StringDispose.Replace(js_str, "\"Reading information. Please wait ...", "\"" + textBox_10_PleaseWait.Text);
+                js_str = StringDispose.Replace(js_str, "\"Reading information. Please wait ...", "\"" + textBox_10_PleaseWait.Text);
             }
 
             o_s.Write(js_str);
@@ -122,65 +122,65 @@ namespace mitador
             o_s = new System.IO.StreamWriter(textBox_LanguageName.Text + "/js/ixnelio_ui.js");
             if (textBox_10_ScanDev.Text != "")
             {
-                js_str = this.StringDispose.Replace(js_str, "\"Scanning devices, please do not disconnect devices form host.", "\"" + textBox_10_ScanDev.Text);
+                js_str = StringDispose.Replace(js_str, "\"Scanning devices, please do not disconnect devices form host.", "\"" + textBox_10_ScanDev.Text);
             }
             if (textBox_10_SmartError.Text != "")
             {
                 // There is no closing quote, so this matches any literal that begins with this
                 // text. The rest of that literal after the matched part is kept.
-                js_str = this.StringDispose.Replace(js_str, "\"S.M.A.R.T Error: Occurred in Device", "\"" + textBox_10_SmartError.Text);
+                js_str = StringDispose.Replace(js_str, "\"S.M.A.R.T Error: Occurred in Device", "\"" + textBox_10_SmartError.Text);
             }
             if (textBox_10_BadSector.Text != "")
             {
                 // The same prefix rule applies. A literal "Warning: The Bad Sectors are found in
                 // Device X" becomes the translation followed by " X".
-                js_str = this.StringDispose.Replace(js_str, "\"Warning: The Bad Sectors are found in Device", "\"" + textBox_10_BadSector.Text);
+                js_str = StringDispose.Replace(js_str, "\"Warning: The Bad Sectors are found in Device", "\"" + textBox_10_BadSector.Text);
             }
             if (textBox_10_ChangeDisk.Text != "")
             {
-                js_str = this.StringDispose.Replace(js_str, "\"Please change disk with a new one.", "\"" + textBox_10_ChangeDisk.Text);
+                js_str = StringDispose.Replace(js_str, "\"Please change disk with a new one.", "\"" + textBox_10_ChangeDisk.Text);
             }
             if (textBox_10_disk.Text != "")
             {
                 // This matches every literal that opens with Disk, including longer words. For
                 // example, "Disks" becomes the translation plus "s". It also matches any
                 // translation inserted above that starts with those letters.
-                js_str = this.StringDispose.Replace(js_str, "\"Disk", "\"" + textBox_10_disk.Text);
+                js_str = StringDispose.Replace(js_str, "\"Disk", "\"" + textBox_10_disk.Text);
             }
             if (textBox_10_RelpaceDisk.Text != "")
             {
-                js_str = this.StringDispose.Replace(js_str, "\"Replacing this disk with the new one for saving the data is recommended.", "\"" + textBox_10_RelpaceDisk.Text);
+                js_str = StringDispose.Replace(js_str, "\"Replacing this disk with the new one for saving the data is recommended.", "\"" + textBox_10_RelpaceDisk.Text);
             }
             if (textBox_10_PleaseWait.Text != "")
             {
-                js_str = this.StringDispose.Replace(js_str, "\"Reading information. Please wait ...", "\"" + textBox_10_PleaseWait.Text);
+                js_str = StringDispose.Replace(js_str, "\"Reading information. Please wait ...", "\"" + textBox_10_PleaseWait.Text);
             }
             if (textBox_10_Reading.Text != "")
             {
                 // The closing quote is part of the search, so only the bare word "Reading"
                 // matches. "Reading information. Please wait ..." is left to the box above.
-                js_str = this.StringDispose.Replace(js_str, "\"Reading\"", "\"" + textBox_10_Reading.Text + "\"");
+                js_str = StringDispose.Replace(js_str, "\"Reading\"", "\"" + textBox_10_Reading.Text + "\"");
             }
             if (textBox_10_Of1.Text != "")
             {
                 // Both counters hold the same literal "of", so the whole declaration is matched to
                 // keep them apart. The script must contain exactly var of1 = "of"; with these
                 // spaces.
-                js_str = this.StringDispose.Replace(js_str, "var of1 = \"of\";", "var of1 = \"" + textBox_10_Of1.Text + "\";");
+                js_str = StringDispose.Replace(js_str, "var of1 = \"of\";", "var of1 = \"" + textBox_10_Of1.Text + "\";");
             }
             if (textBox_10_Devices.Text != "")
             {
                 // The search is closed on both sides, so only the exact literal is replaced.
-                js_str = this.StringDispose.Replace(js_str, "\"device(s)\"", "\"" + textBox_10_Devices.Text + "\"");
+                js_str = StringDispose.Replace(js_str, "\"device(s)\"", "\"" + textBox_10_Devices.Text + "\"");
             }
             if (textBox_10_RetryCount.Text != "")
             {
                 // The match is exact, including the colon inside the quotes.
-                js_str = this.StringDispose.Replace(js_str, "\"Retry count:\"", "\"" + textBox_10_RetryCount.Text + "\"");
+                js_str = StringDispose.Replace(js_str, "\"Retry count:\"", "\"" + textBox_10_RetryCount.Text + "\"");
             }
             if (textBox_10_Of2.Text != "")
             {
-                js_str = this.StringDispose.Replace(js_str, "var of2 = \"of\";", "var of2 = \"" + textBox_10_Of2.Text + "\";");
+                js_str = StringDispose.Replace(js_str, "var of2 = \"of\";", "var of2 = \"" + textBox_10_Of2.Text + "\";");
             }
             o_s.Write(js_str);
             o_s.Close();
