@@ -725,7 +725,7 @@ namespace mitador
             page.SetAttribute("Configurations", textBox_5_Configurations.Text);
             page.SetAttribute("Settings", textBox_5_Settings.Text);
             page.SetAttribute("Notifications", textBox_5_Notifications.Text);
-            page.SetAttribute("Firmware</a></li>", textBox_5_Firmware.Text+"</a></li>");
+            page.SetAttribute("Firmware", textBox_5_Firmware.Text);
             
             language.AppendChild(page);
             doc.Save("Translation.xml");
