@@ -40,6 +40,7 @@ namespace mitador
             }
             StreamReader sr = new StreamReader("Language");
             string strLanguage = sr.ReadToEnd();
+            sr.Close();
             // An empty file is treated the same as a missing one.
             if (strLanguage == "")
             {
