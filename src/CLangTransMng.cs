@@ -30,6 +30,11 @@ namespace mitador
             string oldValue = "";
             foreach (CLangItem item in this.arrayLangItems)
             {
+                // An empty translation leaves its English literal as it is.
+                if ("" == item.strTranslate)
+                {
+                    continue;
+                }
                 // Inner quotes are escaped so the translation stays within one double-quoted
                 // script string.
                 oldValue = item.strTranslate.Replace("\"", "\\\"");

@@ -10,8 +10,7 @@ namespace mitador
     public partial class Form1 : Form
     {
         /// <summary>
-        /// Loaded and pushed into flowLayoutPanel1 only by Init, and only when the Language file
-        /// exists and holds at least one character.
+        /// Loaded and pushed into flowLayoutPanel1 only by Init, whatever the Language file holds.
         /// </summary>
         public CLangTransMng langTransMng = new CLangTransMng();
 
@@ -33,7 +32,10 @@ namespace mitador
             // real language; names read from the file start at index 1.
             comboBox_Language.SelectedIndex = 0;
 
-            // A missing file leaves only the placeholder and skips loading langTransMng.
+            langTransMng.LoadLangItems();
+            langTransMng.UpdateUI(flowLayoutPanel1);
+
+            // A missing file leaves only the placeholder.
             if (File.Exists("Language") == false)
             {
                 return;
@@ -66,10 +68,6 @@ namespace mitador
                     str = "";
                 }
             }
-
-            // Reached only when the Language file exists and is not empty.
-            langTransMng.LoadLangItems();
-            langTransMng.UpdateUI(flowLayoutPanel1);
         }
 
         /// <summary>
