@@ -266,12 +266,13 @@ namespace mitador
         }
 
         /// <summary>
-        /// Index 0 never loads anything. For any other index, the name box is filled before
+        /// Index 0 (the placeholder) and -1 (nothing selected, as when the selected item is
+        /// removed) never load anything. For any other index, the name box is filled before
         /// LoadTranslation runs, so a save made right afterwards targets the language just loaded.
         /// </summary>
         private void comboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (comboBox_Language.SelectedIndex == 0)
+            if (comboBox_Language.SelectedIndex <= 0)
             {
                 return;
             }

@@ -138,8 +138,7 @@ namespace mitador
             // relative to the working directory.
             string item = this.comboBox_Language.SelectedItem.ToString();
             this.DeleteFolder(item);
-            // Must run before the name box is cleared below, because DeleteTranslation matches on
-            // textBox_LanguageName.Text.
+            // Removes the element of the picked language, whatever the name box holds.
             this.DeleteTranslation(item);
             this.comboBox_Language.Items.Remove(item);
             // This needs at least one item left in the list, or setting index 0 throws.
@@ -185,7 +184,7 @@ namespace mitador
         }
 
         /// <summary>
-        /// Removes the first root child whose Language matches the name box, then saves. A missing
+        /// Removes the first root child whose Language matches strLanguage, then saves. A missing
         /// Translation.xml is created with an empty root, so this always leaves the file in place.
         /// </summary>
         private void DeleteTranslation(string strLanguage)
@@ -208,7 +207,7 @@ namespace mitador
             {
                 // Every child of root must be an element, or this cast throws.
                 oldChild = (XmlElement) childNodes.Item(i);
-                if (oldChild.GetAttribute("Language") == this.textBox_LanguageName.Text)
+                if (oldChild.GetAttribute("Language") == strLanguage)
                 {
                     node.RemoveChild(oldChild);
                     break;
