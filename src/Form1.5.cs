@@ -155,6 +155,7 @@ namespace mitador
             this.LoadRaidInfoPage(null);
             this.LoadHDInfoPage(null);
             this.LoadCtlInfoPage(null);
+            this.LoadOtherPage(null);
             this.SaveLanguage(item, false);
         }
 
