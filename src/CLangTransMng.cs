@@ -30,6 +30,7 @@ namespace mitador
             string oldValue = "";
             foreach (CLangItem item in this.arrayLangItems)
             {
+                item.strTranslate = item.ctlTextBoxTranslate.Text;
                 // An empty translation leaves its English literal as it is.
                 if ("" == item.strTranslate)
                 {

@@ -162,6 +162,8 @@ namespace mitador.Tests
                 rows[0].Text = "En ligne";
                 rows[1].Text = "Hors ligne";
                 rows[2].Text = "Relancer \"scan\"";
+                session.Press("Apply");
+                Assert.Contains("var strOnline = \"En ligne\";", File.ReadAllText("French/js/tree-ajax.js"));
                 session.Tab(10);
                 session.Press("button_Save");
 
@@ -199,6 +201,9 @@ namespace mitador.Tests
                     session.Type("textBox_5_Firmware", strLanguage + " firmware");
                     session.Tab(5);
                     session.Press("button_Save");
+                    session.Type("textBox_10_Close", strLanguage + " close");
+                    session.Tab(10);
+                    session.Press("button_Save");
                     session.Press("Apply");
                 }
 
@@ -215,10 +220,12 @@ namespace mitador.Tests
                 Assert.Equal("", session.Box("textBox_LanguageName").Text);
                 Assert.Equal("", session.Box("textBox_Information").Text);
                 Assert.Equal("", session.Box("textBox_5_Firmware").Text);
+                Assert.Equal("", session.Box("textBox_10_Close").Text);
 
                 session.Pick("German");
                 Assert.Equal("German info", session.Box("textBox_Information").Text);
                 Assert.Equal("German firmware", session.Box("textBox_5_Firmware").Text);
+                Assert.Equal("German close", session.Box("textBox_10_Close").Text);
             }
         }
 
