@@ -50,13 +50,16 @@ namespace mitador
             }
             string str = "";
             char[] ch = new char[1];
-            // Splits on '\n' one character at a time. A name is added only when its '\n' is
-            // reached, so text after the last '\n' is dropped. For example, "French\nGerman\n"
-            // gives two entries, but "French\nGerman" gives only "French". With "\r\n" line ends,
-            // the '\r' stays at the end of each name.
+            // Splits on '\n' one character at a time. A name is added when its '\n' is reached,
+            // and text after the last '\n' is added after the loop, so "French\nGerman\n" and
+            // "French\nGerman" both give two entries. Each '\r' of "\r\n" line ends is dropped.
             for (int i = 0; i < strLanguage.Length; i++)
             {
                 strLanguage.CopyTo(i, ch, 0, 1);
+                if (ch[0] == '\r')
+                {
+                    continue;
+                }
                 if (ch[0] != '\n')
                 {
                     str += ch[0];
@@ -67,6 +70,10 @@ namespace mitador
                     comboBox_Language.Items.Add(str.ToString());
                     str = "";
                 }
+            }
+            if (str != "")
+            {
+                comboBox_Language.Items.Add(str);
             }
         }
 

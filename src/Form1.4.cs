@@ -293,15 +293,22 @@ namespace mitador
             // process's current directory.
             FileStream fs = new FileStream("Language", FileMode.OpenOrCreate);
             StreamReader fread = new StreamReader(fs);            
-            String str = fread.ReadToEnd();
+            String str = fread.ReadToEnd().Replace("\r", "");
             // Closing the reader also closes fs. That has to happen before a StreamWriter below
             // reopens the same file for writing.
             fread.Close();
+            // As in Init, '\r' of "\r\n" line ends is dropped and a last name may lack its "\n".
+            // It gets one here, so that it matches below and a new name starts a line of its own.
+            if (str != "" && !str.EndsWith("\n"))
+            {
+                str += "\n";
+            }
 
             if (bFlag)
             {
-                // A name counts as listed only together with its trailing "\n".
-                int nIndex = str.IndexOf(strLanguage + "\n");
+                // A name counts as listed only as a whole line, so "German" is not found in
+                // "EastGerman\n". The "\n" put in front stands for the start of the file.
+                int nIndex = ("\n" + str).IndexOf("\n" + strLanguage + "\n");
                 if (nIndex == -1)
                 {
                     // This StreamWriter truncates the file, so the old text str is written back in
@@ -331,8 +338,10 @@ namespace mitador
             }
             else
             {
-                // Only the first occurrence is removed; a later duplicate line stays in the file.
-                int nIndex = str.IndexOf(strLanguage + "\n");
+                // Only the first whole line that holds the name is removed; a later duplicate line
+                // stays in the file. With the "\n" put in front, nIndex is where the name starts
+                // in str.
+                int nIndex = ("\n" + str).IndexOf("\n" + strLanguage + "\n");
                 if (nIndex >= 0)
                 {
                     StreamWriter fwrite = new StreamWriter("Language");
