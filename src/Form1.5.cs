@@ -134,15 +134,22 @@ namespace mitador
 
         private void button_Delete_Click(object sender, EventArgs e)
         {
-            // SelectedItem must not be null. The language name doubles as its folder path,
-            // relative to the working directory.
+            // Once every item is deleted nothing is selected, and there is nothing to delete.
+            if (this.comboBox_Language.SelectedItem == null)
+            {
+                return;
+            }
+            // The language name doubles as its folder path, relative to the working directory.
             string item = this.comboBox_Language.SelectedItem.ToString();
             this.DeleteFolder(item);
             // Removes the element of the picked language, whatever the name box holds.
             this.DeleteTranslation(item);
             this.comboBox_Language.Items.Remove(item);
-            // This needs at least one item left in the list, or setting index 0 throws.
-            this.comboBox_Language.SelectedIndex = 0;
+            // Index 0 exists only while an item is left in the list.
+            if (this.comboBox_Language.Items.Count > 0)
+            {
+                this.comboBox_Language.SelectedIndex = 0;
+            }
             this.textBox_LanguageName.Text = "";
             // Passing null to each loader clears its page's boxes rather than reading attributes.
             this.LoadInfoPage(null);
