@@ -550,11 +550,6 @@ namespace mitador
                 strText = StringDispose.Replace(strText, "Select Disk(s)", textBox_2_SelDisk.Text);
             }
 
-            if (textBox_2_Message.Text != "")
-            {
-                strText = StringDispose.Replace(strText, "[Demo]Messagebox", textBox_2_Message.Text);
-            }
-
             if (textBox_2_MessageYesNo.Text != "")
             {
                 strText = StringDispose.Replace(strText, "[Demo]Messagebox_YesNo", textBox_2_MessageYesNo.Text);
@@ -563,6 +558,12 @@ namespace mitador
             if (textBox_2_MessageProgress.Text != "")
             {
                 strText = StringDispose.Replace(strText, "[Demo]Messagebox_Progress", textBox_2_MessageProgress.Text);
+            }
+
+            if (textBox_2_Message.Text != "")
+            {
+                // Comes after the YesNo and Progress keys, which begin with this one.
+                strText = StringDispose.Replace(strText, "[Demo]Messagebox", textBox_2_Message.Text);
             }
 
             if (textBox_2_Apply.Text != "")
