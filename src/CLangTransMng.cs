@@ -36,9 +36,9 @@ namespace mitador
                 {
                     continue;
                 }
-                // Inner quotes are escaped so the translation stays within one double-quoted
-                // script string.
-                oldValue = item.strTranslate.Replace("\"", "\\\"");
+                // Backslashes and inner quotes are escaped so the translation stays within one
+                // double-quoted script string.
+                oldValue = item.strTranslate.Replace("\\", "\\\\").Replace("\"", "\\\"");
                 if (oldValue != item.strTranslate)
                 {
                     MessageBox.Show(oldValue);
