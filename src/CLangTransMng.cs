@@ -154,8 +154,8 @@ namespace mitador
 
         /// <summary>
         /// Takes the text from the edit boxes and stores it under the language's element. For
-        /// example, "German" gives &lt;Language_German Language="German"&gt;. The name must be
-        /// valid in an XML element name, or CreateElement throws.
+        /// example, "German" gives &lt;Language_German Language="German"&gt;. Characters not
+        /// allowed in an XML element name are encoded in it, "My Lang" giving Language_My_x0020_Lang.
         /// </summary>
         public bool SaveTranslation(string strLanguage)
         {
@@ -184,7 +184,7 @@ namespace mitador
             }
             if (element2 == null)
             {
-                element2 = document.CreateElement("Language_" + strLanguage);
+                element2 = document.CreateElement(XmlConvert.EncodeLocalName("Language_" + strLanguage));
                 element2.SetAttribute("Language", strLanguage);
                 node.AppendChild(element2);
             }

@@ -311,10 +311,9 @@ namespace mitador
 
             if (language == null)
             {
-                // The language name becomes part of an XML element name and must be valid there.
-                // "French" gives Language_French, while a name with a space makes CreateElement
-                // throw.
-                language = doc.CreateElement("Language_" + textBox_LanguageName.Text);
+                // The language name becomes part of an XML element name, encoded where it is not
+                // valid there. "French" gives Language_French, "My Lang" Language_My_x0020_Lang.
+                language = doc.CreateElement(XmlConvert.EncodeLocalName("Language_" + textBox_LanguageName.Text));
                 language.SetAttribute("Language", textBox_LanguageName.Text);
                 root.AppendChild(language);
             }
@@ -384,7 +383,7 @@ namespace mitador
 
             if (language == null)
             {
-                language = doc.CreateElement("Language_" + textBox_LanguageName.Text);
+                language = doc.CreateElement(XmlConvert.EncodeLocalName("Language_" + textBox_LanguageName.Text));
                 language.SetAttribute("Language", textBox_LanguageName.Text);
                 root.AppendChild(language);
             }
@@ -459,7 +458,7 @@ namespace mitador
 
             if (language == null)
             {
-                language = doc.CreateElement("Language_" + textBox_LanguageName.Text);
+                language = doc.CreateElement(XmlConvert.EncodeLocalName("Language_" + textBox_LanguageName.Text));
                 language.SetAttribute("Language", textBox_LanguageName.Text);
                 root.AppendChild(language);
             }
@@ -536,7 +535,7 @@ namespace mitador
 
             if (language == null)
             {
-                language = doc.CreateElement("Language_" + textBox_LanguageName.Text);
+                language = doc.CreateElement(XmlConvert.EncodeLocalName("Language_" + textBox_LanguageName.Text));
                 language.SetAttribute("Language", textBox_LanguageName.Text);
                 root.AppendChild(language);
             }
@@ -610,7 +609,7 @@ namespace mitador
 
             if (language == null)
             {
-                language = doc.CreateElement("Language_" + textBox_LanguageName.Text);
+                language = doc.CreateElement(XmlConvert.EncodeLocalName("Language_" + textBox_LanguageName.Text));
                 language.SetAttribute("Language", textBox_LanguageName.Text);
                 root.AppendChild(language);
             }
@@ -693,7 +692,7 @@ namespace mitador
 
             if (language == null)
             {
-                language = doc.CreateElement("Language_" + textBox_LanguageName.Text);
+                language = doc.CreateElement(XmlConvert.EncodeLocalName("Language_" + textBox_LanguageName.Text));
                 language.SetAttribute("Language", textBox_LanguageName.Text);
                 root.AppendChild(language);
             }
@@ -764,7 +763,7 @@ namespace mitador
 
             if (language == null)
             {
-                language = doc.CreateElement("Language_" + textBox_LanguageName.Text);
+                language = doc.CreateElement(XmlConvert.EncodeLocalName("Language_" + textBox_LanguageName.Text));
                 language.SetAttribute("Language", textBox_LanguageName.Text);
                 root.AppendChild(language);
             }
@@ -821,7 +820,7 @@ namespace mitador
 
             if (language == null)
             {
-                language = doc.CreateElement("Language_" + textBox_LanguageName.Text);
+                language = doc.CreateElement(XmlConvert.EncodeLocalName("Language_" + textBox_LanguageName.Text));
                 language.SetAttribute("Language", textBox_LanguageName.Text);
                 root.AppendChild(language);
             }

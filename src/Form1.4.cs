@@ -51,9 +51,9 @@ namespace mitador
             if (languageNode == null)
             {
                 // The element name is only a label, since lookup goes by the Language attribute.
-                // The text in textBox_LanguageName must still form a legal XML name after
-                // "Language_", because CreateElement checks it.
-                languageNode = xmlDoc.CreateElement("Language_" + textBox_LanguageName.Text);
+                // Characters of textBox_LanguageName that are not allowed in an XML name are
+                // encoded, a space as _x0020_, because CreateElement checks the name.
+                languageNode = xmlDoc.CreateElement(XmlConvert.EncodeLocalName("Language_" + textBox_LanguageName.Text));
                 languageNode.SetAttribute("Language", textBox_LanguageName.Text);
                 rootNode.AppendChild(languageNode); 
             }
@@ -132,7 +132,7 @@ namespace mitador
 
             if (languageNode == null)
             {
-                languageNode = xmlDoc.CreateElement("Language_" + textBox_LanguageName.Text);
+                languageNode = xmlDoc.CreateElement(XmlConvert.EncodeLocalName("Language_" + textBox_LanguageName.Text));
                 languageNode.SetAttribute("Language", textBox_LanguageName.Text);
                 rootNode.AppendChild(languageNode);
             }
@@ -209,7 +209,7 @@ namespace mitador
 
             if (languageNode == null)
             {
-                languageNode = xmlDoc.CreateElement("Language_" + textBox_LanguageName.Text);
+                languageNode = xmlDoc.CreateElement(XmlConvert.EncodeLocalName("Language_" + textBox_LanguageName.Text));
                 languageNode.SetAttribute("Language", textBox_LanguageName.Text);
                 rootNode.AppendChild(languageNode);
             }
