@@ -38,6 +38,10 @@ namespace mitador.Tests
                 Assert.Equal(new[] { "Select existing language...", "French", "German" }, session.Combo().Items.Cast<object>().Select(item => item.ToString()));
                 Assert.Equal(0, session.Combo().SelectedIndex);
                 Assert.Equal("mitador", session.form.Text);
+
+                File.WriteAllText("Language", "French\r\nGerman");
+                session.Start();
+                Assert.Equal(new[] { "Select existing language...", "French", "German" }, session.Combo().Items.Cast<object>().Select(item => item.ToString()));
             }
         }
 
@@ -90,6 +94,28 @@ namespace mitador.Tests
         }
 
         [Fact]
+        public void SaveListsEachNameOnItsOwnLine()
+        {
+            using (Session session = new Session())
+            {
+                File.WriteAllText("Language", "French\r\nEastGerman");
+                session.Start();
+                foreach (string strLanguage in new[] { "German", "My Lang (CH)" })
+                {
+                    session.Type("textBox_LanguageName", strLanguage);
+                    session.Type("textBox_Information", strLanguage + " info");
+                    session.Press("button_Save");
+                }
+                Assert.Equal("French\nEastGerman\nGerman\nMy Lang (CH)\n", File.ReadAllText("Language"));
+
+                session.Start();
+                session.Pick("My Lang (CH)");
+                Assert.Equal("My Lang (CH) info", session.Box("textBox_Information").Text);
+                Assert.Equal(0, session.nBoxes);
+            }
+        }
+
+        [Fact]
         public void SaveWithoutNameWritesNothing()
         {
             using (Session session = new Session())
@@ -118,6 +144,9 @@ namespace mitador.Tests
                 session.Type("textBox_Information", "Informationen");
                 session.Type("textBox_7_MemberCount", "Mitglieder");
                 session.Type("textBox_10_ScanDev", "Geräte werden gesucht.");
+                session.Type("textBox_2_Message", "Meldung");
+                session.Type("textBox_2_MessageYesNo", "Meldung Ja Nein");
+                session.Type("textBox_2_MessageProgress", "Meldung Fortschritt");
                 session.Press("Apply");
 
                 Assert.Equal(1, session.nBoxes);
@@ -125,6 +154,7 @@ namespace mitador.Tests
                 Assert.Contains("makeInfoItem(\"Mitglieder\", raid.members)", File.ReadAllText("German/js/tree-ajax.js"));
                 Assert.Contains("showStatus(\"Geräte werden gesucht.\");", File.ReadAllText("German/js/ixnelio_ui.js"));
                 Assert.Contains("Logs</a></li>", File.ReadAllText("German/info.php"));
+                Assert.Contains("<a>Meldung</a> <a>Meldung Ja Nein</a> <a>Meldung Fortschritt</a>", File.ReadAllText("German/config.php"));
                 Assert.DoesNotContain("Informationen", File.ReadAllText("default/info.php"));
                 Assert.Contains("makeInfoItem(\"Member Count\"", File.ReadAllText("default/js/tree-ajax.js"));
                 Assert.Equal("German\n", File.ReadAllText("Language"));
@@ -226,6 +256,28 @@ namespace mitador.Tests
                 Assert.Equal("German info", session.Box("textBox_Information").Text);
                 Assert.Equal("German firmware", session.Box("textBox_5_Firmware").Text);
                 Assert.Equal("German close", session.Box("textBox_10_Close").Text);
+            }
+        }
+
+        [Fact]
+        public void DeleteKeepsLongerNamesAndEmptiesTheList()
+        {
+            using (Session session = new Session())
+            {
+                File.WriteAllText("Language", "EastGerman\nFrench\nGerman\n");
+                session.Start();
+                session.Pick("German");
+                session.Press("button_Delete");
+                Assert.Equal("EastGerman\nFrench\n", File.ReadAllText("Language"));
+
+                // The placeholder goes first, then each name in turn takes index 0 and goes; the
+                // last press finds the list empty.
+                for (int i = 0; i < 4; i++)
+                {
+                    session.Press("button_Delete");
+                }
+                Assert.Empty(session.Combo().Items);
+                Assert.Equal("", File.ReadAllText("Language"));
             }
         }
 
