@@ -11,7 +11,7 @@ namespace mitador
     public class CLangItem
     {
         public FlowLayoutPanel ctlFlowLayoutPanel;
-        private System.Windows.Forms.Label ctlLableCation;
+        private System.Windows.Forms.Label ctlLabelCaption;
         public System.Windows.Forms.TextBox ctlTextBoxTranslate;
         public string strCaption;
         public string strCatalog;
@@ -23,26 +23,26 @@ namespace mitador
         public CLangItem()
         {
             this.ctlFlowLayoutPanel = new FlowLayoutPanel();
-            this.ctlLableCation = new System.Windows.Forms.Label();
+            this.ctlLabelCaption = new System.Windows.Forms.Label();
             this.ctlTextBoxTranslate = new System.Windows.Forms.TextBox();
             this.ctlFlowLayoutPanel.AutoSizeMode = AutoSizeMode.GrowOnly;
             this.ctlFlowLayoutPanel.AutoSize = true;
-            this.ctlLableCation.AutoSize = true;
-            this.ctlFlowLayoutPanel.Controls.Add(this.ctlLableCation);
+            this.ctlLabelCaption.AutoSize = true;
+            this.ctlFlowLayoutPanel.Controls.Add(this.ctlLabelCaption);
             this.ctlFlowLayoutPanel.Controls.Add(this.ctlTextBoxTranslate);
         }
 
         public void UpdateControls()
         {
-            this.ctlLableCation.Text = this.strCaption;
+            this.ctlLabelCaption.Text = this.strCaption;
             this.ctlTextBoxTranslate.Text = this.strTranslate;
             // The caption text is set first, so the auto-sized label width is current when the box
             // is sized to three times it.
-            this.ctlTextBoxTranslate.Width = this.ctlLableCation.Width * 3;
-            this.ctlLableCation.Height = this.ctlTextBoxTranslate.Height;
-            this.ctlLableCation.TextAlign = ContentAlignment.MiddleLeft;
+            this.ctlTextBoxTranslate.Width = this.ctlLabelCaption.Width * 3;
+            this.ctlLabelCaption.Height = this.ctlTextBoxTranslate.Height;
+            this.ctlLabelCaption.TextAlign = ContentAlignment.MiddleLeft;
             // Alpha is 8 of 255, so the blue only faintly tints the label.
-            this.ctlLableCation.BackColor = Color.FromArgb(8, 150, 250, 0xff);
+            this.ctlLabelCaption.BackColor = Color.FromArgb(8, 150, 250, 255);
         }
 
         public string IDName

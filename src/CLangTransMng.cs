@@ -19,15 +19,15 @@ namespace mitador
         /// Both scripts under &lt;language&gt;/js are read whole and changed in memory, then
         /// written back. A read failure therefore leaves both files untouched.
         /// </summary>
-        public bool ApplyTranslantion(string strLanguage)
+        public bool ApplyTranslation(string strLanguage)
         {
-            StreamReader reader = new StreamReader(strLanguage + "/js/tree-ajax.js");
-            string str = reader.ReadToEnd();
-            reader.Close();
-            StreamReader reader2 = new StreamReader(strLanguage + "/js/ixnelio_ui.js");
-            string str2 = reader2.ReadToEnd();
-            reader2.Close();
-            string oldValue = "";
+            StreamReader readerTreeAjax = new StreamReader(strLanguage + "/js/tree-ajax.js");
+            string strTreeAjax = readerTreeAjax.ReadToEnd();
+            readerTreeAjax.Close();
+            StreamReader readerUi = new StreamReader(strLanguage + "/js/ixnelio_ui.js");
+            string strUi = readerUi.ReadToEnd();
+            readerUi.Close();
+            string strEscaped = "";
             foreach (CLangItem item in this.arrayLangItems)
             {
                 item.strTranslate = item.ctlTextBoxTranslate.Text;
@@ -38,20 +38,20 @@ namespace mitador
                 }
                 // Backslashes and inner quotes are escaped so the translation stays within one
                 // double-quoted script string.
-                oldValue = item.strTranslate.Replace("\\", "\\\\").Replace("\"", "\\\"");
-                if (oldValue != item.strTranslate)
+                strEscaped = item.strTranslate.Replace("\\", "\\\\").Replace("\"", "\\\"");
+                if (strEscaped != item.strTranslate)
                 {
-                    MessageBox.Show(oldValue);
+                    MessageBox.Show(strEscaped);
                 }
                 if ("tree-ajax.js" == item.strFile)
                 {
                     // The find text is matched with its surrounding quotes, so only whole string
                     // literals are replaced, not substrings of other text.
-                    str = StringDispose.Replace(str, "\"" + item.strFind + "\"", "\"" + oldValue + "\"");
+                    strTreeAjax = StringDispose.Replace(strTreeAjax, "\"" + item.strFind + "\"", "\"" + strEscaped + "\"");
                 }
                 else if ("ixnelio_ui.js" == item.strFile)
                 {
-                    str2 = StringDispose.Replace(str2, "\"" + item.strFind + "\"", "\"" + oldValue + "\"");
+                    strUi = StringDispose.Replace(strUi, "\"" + item.strFind + "\"", "\"" + strEscaped + "\"");
                 }
                 else
                 {
@@ -60,10 +60,10 @@ namespace mitador
                 }
             }
             StreamWriter writer = new StreamWriter(strLanguage + "/js/tree-ajax.js", false);
-            writer.Write(str);
+            writer.Write(strTreeAjax);
             writer.Close();
             writer = new StreamWriter(strLanguage + "/js/ixnelio_ui.js", false);
-            writer.Write(str2);
+            writer.Write(strUi);
             writer.Close();
             return true;
         }
@@ -114,37 +114,35 @@ namespace mitador
             }
             XmlDocument document = new XmlDocument();
             document.Load("Translation.xml");
-            XmlNode node = document.SelectSingleNode("root");
-            XmlNodeList childNodes = node.ChildNodes;
-            XmlElement element = null;
-            // The element is reset on each miss, so after the loop it is non-null only if a
-            // language matched.
+            XmlNode root = document.SelectSingleNode("root");
+            XmlNodeList childNodes = root.ChildNodes;
+            XmlElement language = null;
+            // It is reset on each miss, so after the loop it is non-null only if a language matched.
             for (int i = 0; i < childNodes.Count; i++)
             {
-                element = (XmlElement) childNodes.Item(i);
-                if (element.GetAttribute("Language") == strLanguage)
+                language = (XmlElement) childNodes.Item(i);
+                if (language.GetAttribute("Language") == strLanguage)
                 {
                     break;
                 }
-                element = null;
+                language = null;
             }
             // An unknown language returns false and leaves the current translations in place.
-            if (element == null)
+            if (language == null)
             {
                 return false;
             }
-            XmlNodeList list2 = element.ChildNodes;
-            XmlElement element2 = null;
-            for (int j = 0; j < list2.Count; j++)
+            XmlNodeList pageList = language.ChildNodes;
+            XmlElement page = null;
+            for (int j = 0; j < pageList.Count; j++)
             {
-                element2 = (XmlElement) list2.Item(j);
-                string strTranslate = element2.Name;
-                if ((strTranslate != null) && (strTranslate == "LangTransMng"))
+                page = (XmlElement) pageList.Item(j);
+                if (page.Name == "LangTransMng")
                 {
                     foreach (CLangItem item in this.arrayLangItems)
                     {
                         // An item with no stored attribute gets "", which clears its box.
-                        item.strTranslate = element2.GetAttribute(item.IDName);
+                        item.strTranslate = page.GetAttribute(item.IDName);
                         item.ctlTextBoxTranslate.Text = item.strTranslate;
                     }
                 }
@@ -170,44 +168,44 @@ namespace mitador
                 element.SetAttribute("name", "root");
                 document.AppendChild(element);
             }
-            XmlNode node = document.SelectSingleNode("root");
-            XmlNodeList childNodes = node.ChildNodes;
-            XmlElement element2 = null;
+            XmlNode root = document.SelectSingleNode("root");
+            XmlNodeList childNodes = root.ChildNodes;
+            XmlElement language = null;
             for (int j = 0; j < childNodes.Count; j++)
             {
-                element2 = (XmlElement) childNodes.Item(j);
-                if (element2.GetAttribute("Language") == strLanguage)
+                language = (XmlElement) childNodes.Item(j);
+                if (language.GetAttribute("Language") == strLanguage)
                 {
                     break;
                 }
-                element2 = null;
+                language = null;
             }
-            if (element2 == null)
+            if (language == null)
             {
-                element2 = document.CreateElement(XmlConvert.EncodeLocalName("Language_" + strLanguage));
-                element2.SetAttribute("Language", strLanguage);
-                node.AppendChild(element2);
+                language = document.CreateElement(XmlConvert.EncodeLocalName("Language_" + strLanguage));
+                language.SetAttribute("Language", strLanguage);
+                root.AppendChild(language);
             }
             // The old LangTransMng child is replaced rather than merged, so attributes for items
             // no longer in the list are dropped.
-            XmlNodeList list2 = element2.ChildNodes;
-            XmlElement oldChild = null;
-            for (int i = 0; i < list2.Count; i++)
+            XmlNodeList pageList = language.ChildNodes;
+            XmlElement page = null;
+            for (int i = 0; i < pageList.Count; i++)
             {
-                oldChild = (XmlElement) list2.Item(i);
-                if (oldChild.Name == "LangTransMng")
+                page = (XmlElement) pageList.Item(i);
+                if (page.Name == "LangTransMng")
                 {
-                    element2.RemoveChild(oldChild);
+                    language.RemoveChild(page);
                     break;
                 }
             }
-            oldChild = document.CreateElement("LangTransMng");
+            page = document.CreateElement("LangTransMng");
             foreach (CLangItem item in this.arrayLangItems)
             {
                 item.strTranslate = item.ctlTextBoxTranslate.Text;
-                oldChild.SetAttribute(item.IDName, item.strTranslate);
+                page.SetAttribute(item.IDName, item.strTranslate);
             }
-            element2.AppendChild(oldChild);
+            language.AppendChild(page);
             document.Save("Translation.xml");
             return true;
         }
@@ -222,14 +220,14 @@ namespace mitador
             {
                 CLangItem item = this.arrayLangItems[i] as CLangItem;
                 ctlFlowLayoutPanel.Controls.Add(item.ctlFlowLayoutPanel);
-                switch ((i % 2))
+                switch (i % 2)
                 {
                     case 0:
-                        item.ctlFlowLayoutPanel.BackColor = Color.FromArgb(100, 100, 0xff);
+                        item.ctlFlowLayoutPanel.BackColor = Color.FromArgb(100, 100, 255);
                         break;
 
                     case 1:
-                        item.ctlFlowLayoutPanel.BackColor = Color.FromArgb(100, 0xff, 100);
+                        item.ctlFlowLayoutPanel.BackColor = Color.FromArgb(100, 255, 100);
                         break;
                 }
             }

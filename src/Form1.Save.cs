@@ -18,7 +18,7 @@ namespace mitador
             // the working directory. Every search text opens with a double quote, so it only meets
             // the start of a string literal. The replacement puts that quote back before the
             // translation. An empty box leaves its English message as it is.
-            langTransMng.ApplyTranslantion(textBox_LanguageName.Text);
+            langTransMng.ApplyTranslation(textBox_LanguageName.Text);
 
             // tree-ajax.js
             System.IO.StreamReader s = new System.IO.StreamReader(textBox_LanguageName.Text + "/js/tree-ajax.js");
