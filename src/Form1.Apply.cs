@@ -67,7 +67,7 @@ namespace mitador
                 else
                 {
                     // Nothing checks str first, so a blank line adds an empty entry.
-                    comboBox_Language.Items.Add(str.ToString());
+                    comboBox_Language.Items.Add(str);
                     str = "";
                 }
             }

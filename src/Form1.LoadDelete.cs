@@ -140,11 +140,11 @@ namespace mitador
                 return;
             }
             // The language name doubles as its folder path, relative to the working directory.
-            string item = this.comboBox_Language.SelectedItem.ToString();
-            this.DeleteFolder(item);
+            string strLanguage = this.comboBox_Language.SelectedItem.ToString();
+            this.DeleteFolder(strLanguage);
             // Removes the element of the picked language, whatever the name box holds.
-            this.DeleteTranslation(item);
-            this.comboBox_Language.Items.Remove(item);
+            this.DeleteTranslation(strLanguage);
+            this.comboBox_Language.Items.Remove(strLanguage);
             // Index 0 exists only while an item is left in the list.
             if (this.comboBox_Language.Items.Count > 0)
             {
@@ -163,7 +163,7 @@ namespace mitador
             this.LoadHDInfoPage(null);
             this.LoadCtlInfoPage(null);
             this.LoadOtherPage(null);
-            this.SaveLanguage(item, false);
+            this.SaveLanguage(strLanguage, false);
         }
 
         /// <summary>
@@ -208,16 +208,16 @@ namespace mitador
                 element.SetAttribute("name", "root");
                 document.AppendChild(element);
             }
-            XmlNode node = document.SelectSingleNode("root");
-            XmlNodeList childNodes = node.ChildNodes;
-            XmlElement oldChild = null;
+            XmlNode root = document.SelectSingleNode("root");
+            XmlNodeList childNodes = root.ChildNodes;
+            XmlElement language = null;
             for (int i = 0; i < childNodes.Count; i++)
             {
                 // Every child of root must be an element, or this cast throws.
-                oldChild = (XmlElement) childNodes.Item(i);
-                if (oldChild.GetAttribute("Language") == strLanguage)
+                language = (XmlElement) childNodes.Item(i);
+                if (language.GetAttribute("Language") == strLanguage)
                 {
-                    node.RemoveChild(oldChild);
+                    root.RemoveChild(language);
                     break;
                 }
             }

@@ -282,11 +282,11 @@ namespace mitador
         }
 
         /// <summary>
-        /// Keeps the plain-text "Language" list, one name per line, each ended by "\n". With bFlag
+        /// Keeps the plain-text "Language" list, one name per line, each ended by "\n". With bAdd
         /// true, strLanguage is added to the file and to comboBox_Language. With false, it is
         /// removed from the file only, and the combo box is left as it is.
         /// </summary>
-        private void SaveLanguage(String strLanguage, bool bFlag)
+        private void SaveLanguage(String strLanguage, bool bAdd)
         {
             // OpenOrCreate makes an empty file when none exists, so the first call reads "" and
             // the lookups below find nothing. The path is relative and resolves against the
@@ -304,7 +304,7 @@ namespace mitador
                 str += "\n";
             }
 
-            if (bFlag)
+            if (bAdd)
             {
                 // A name counts as listed only as a whole line, so "German" is not found in
                 // "EastGerman\n". The "\n" put in front stands for the start of the file.
@@ -324,7 +324,7 @@ namespace mitador
                 // are checked separately, so either one can gain the name without the other.
                 for (int i = 0; i < comboBox_Language.Items.Count; i++)
                 {
-                    if (comboBox_Language.Items[i].ToString() == strLanguage.ToString())
+                    if (comboBox_Language.Items[i].ToString() == strLanguage)
                     {
                         // The name is already an item, so the current selection stays as it is and
                         // no duplicate item is added.
@@ -334,7 +334,7 @@ namespace mitador
 
                 // Items.Add returns the new item's index, so the added language also becomes the
                 // selected one.
-                comboBox_Language.SelectedIndex = comboBox_Language.Items.Add(strLanguage.ToString());
+                comboBox_Language.SelectedIndex = comboBox_Language.Items.Add(strLanguage);
             }
             else
             {
