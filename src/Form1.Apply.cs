@@ -41,7 +41,8 @@ namespace mitador
                 return;
             }
             StreamReader sr = new StreamReader("Language");
-            string strLanguage = sr.ReadToEnd();
+            // Each '\r' of "\r\n" line ends is dropped, as SaveLanguage does.
+            string strLanguage = sr.ReadToEnd().Replace("\r", "");
             sr.Close();
             // An empty file is treated the same as a missing one.
             if (strLanguage == "")
@@ -52,14 +53,10 @@ namespace mitador
             char[] ch = new char[1];
             // Splits on '\n' one character at a time. A name is added when its '\n' is reached,
             // and text after the last '\n' is added after the loop, so "French\nGerman\n" and
-            // "French\nGerman" both give two entries. Each '\r' of "\r\n" line ends is dropped.
+            // "French\nGerman" both give two entries.
             for (int i = 0; i < strLanguage.Length; i++)
             {
                 strLanguage.CopyTo(i, ch, 0, 1);
-                if (ch[0] == '\r')
-                {
-                    continue;
-                }
                 if (ch[0] != '\n')
                 {
                     str += ch[0];

@@ -304,11 +304,13 @@ namespace mitador
                 str += "\n";
             }
 
+            // A name counts as listed only as a whole line, so "German" is not found in
+            // "EastGerman\n". The "\n" put in front stands for the start of the file, so nIndex is
+            // where the name starts in str.
+            int nIndex = ("\n" + str).IndexOf("\n" + strLanguage + "\n");
+
             if (bAdd)
             {
-                // A name counts as listed only as a whole line, so "German" is not found in
-                // "EastGerman\n". The "\n" put in front stands for the start of the file.
-                int nIndex = ("\n" + str).IndexOf("\n" + strLanguage + "\n");
                 if (nIndex == -1)
                 {
                     // This StreamWriter truncates the file, so the old text str is written back in
@@ -339,9 +341,7 @@ namespace mitador
             else
             {
                 // Only the first whole line that holds the name is removed; a later duplicate line
-                // stays in the file. With the "\n" put in front, nIndex is where the name starts
-                // in str.
-                int nIndex = ("\n" + str).IndexOf("\n" + strLanguage + "\n");
+                // stays in the file.
                 if (nIndex >= 0)
                 {
                     StreamWriter fwrite = new StreamWriter("Language");
